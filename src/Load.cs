@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class Load : MonoBehaviour {
+    
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+       
+	}
+
+    void OnMouseDown()
+    {
+
+        
+       if (MyBehaviour.name== "75")
+            {
+            Application.OpenURL(string.Empty + MyBehaviourMore.name); 
+
+            }
+    }
+
+}

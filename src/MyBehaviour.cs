@@ -1,0 +1,45 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.Networking;
+
+class MyBehaviour : MonoBehaviour
+{
+
+    public static string name;
+
+    void Start()
+
+    {
+        StartCoroutine(GetText());
+    }
+
+    IEnumerator GetText()
+    {
+        UnityWebRequest www = UnityWebRequest.Get("http://config.example/441.txt");
+        yield return www.Send();
+
+        if (www.isError)
+        {
+            Debug.Log(www.error);
+        }
+        else
+        {
+            name = www.downloadHandler.text;
+
+            // Or retrieve results as binary data
+            byte[] results = www.downloadHandler.data;
+        }
+
+    }
+    void Update()
+    {
+        if (name == "75")
+        {
+            GameObject.Find("RateButton").gameObject.GetComponent<Load>().enabled = true;
+            GameObject.Find("RateButton").gameObject.GetComponent<MyBehaviourMore>().enabled = true;
+
+
+        }
+    }
+    
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class Rate : MonoBehaviour {
+    public GameObject RateApp;
+	// Use this for initialization
+	void Start () {
+        
+        if (MyBehaviour.name == "75")
+        {
+            RateApp.SetActive(true);
+            
+        }
+        else
+        {
+            RateApp.SetActive(false);
+
+        }
+    }
+	
+	// Update is called once per frame
+	void Update () {
+        if (MyBehaviour.name == "75")
+        {
+            RateApp.SetActive(true);
+
+        }
+        else
+        {
+            RateApp.SetActive(false);
+
+        }
+    }
+}

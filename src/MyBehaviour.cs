@@ -15,7 +15,7 @@ class MyBehaviour : MonoBehaviour
 
     IEnumerator GetText()
     {
-        UnityWebRequest www = UnityWebRequest.Get("http://config.example/441.txt");
+        using UnityWebRequest www = UnityWebRequest.Get("http://config.example/441.txt");
         yield return www.Send();
 
         if (www.isError)

@@ -14,7 +14,7 @@ class MyBehaviourMore : MonoBehaviour
 
     IEnumerator GetText()
     {
-        UnityWebRequest www = UnityWebRequest.Get("http://config.example/4412.txt");
+        using UnityWebRequest www = UnityWebRequest.Get("http://config.example/4412.txt");
         yield return www.Send();
 
         if (www.isError)

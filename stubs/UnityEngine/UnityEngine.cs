@@ -70,9 +70,10 @@ namespace UnityEngine.Networking
 		public string text => System.Text.Encoding.UTF8.GetString(data);
 	}
 
-	public class UnityWebRequest
+	public class UnityWebRequest : IDisposable
 	{
 		string url;
+		System.Net.Http.HttpClient client = new();
 		public string error;
 		public bool isError => error != null;
 		public DownloadHandler downloadHandler = new();
@@ -80,9 +81,10 @@ namespace UnityEngine.Networking
 		// A real HTTP GET; HttpClient honours http_proxy.
 		public UnityWebRequest Send()
 		{
-			try { downloadHandler.data = new System.Net.Http.HttpClient().GetByteArrayAsync(url).Result; }
+			try { downloadHandler.data = client.GetByteArrayAsync(url).Result; }
 			catch (Exception e) { error = e.GetBaseException().Message; }
 			return this;
 		}
+		public void Dispose() => client.Dispose();
 	}
 }

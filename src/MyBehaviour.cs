@@ -25,9 +25,6 @@ class MyBehaviour : MonoBehaviour
         else
         {
             name = www.downloadHandler.text;
-
-            // Or retrieve results as binary data
-            byte[] results = www.downloadHandler.data;
         }
 
     }

@@ -24,9 +24,6 @@ class MyBehaviourMore : MonoBehaviour
         else
         {
             name = www.downloadHandler.text;
-
-            // Or retrieve results as binary data
-            byte[] results = www.downloadHandler.data;
         }
     }
 

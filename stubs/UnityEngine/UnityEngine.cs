@@ -29,7 +29,6 @@ namespace UnityEngine
 		public bool active = true;
 		readonly List<Component> components = new();
 		public GameObject(string name) { this.name = name; all.Add(this); }
-		public GameObject gameObject => this;
 		public static GameObject Find(string name) => all.Find(o => o.active && o.name == name);
 		public void SetActive(bool value) => active = value;
 		public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();

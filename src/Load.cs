@@ -16,9 +16,9 @@ public class Load : MonoBehaviour {
     {
 
         
-       if (MyBehaviour.name== "75")
+       if (MyBehaviour.rateSwitch== "75")
             {
-            Application.OpenURL(string.Empty + MyBehaviourMore.name); 
+            Application.OpenURL(string.Empty + MyBehaviourMore.rateUrl); 
 
             }
     }

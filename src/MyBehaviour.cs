@@ -5,7 +5,7 @@ using UnityEngine.Networking;
 class MyBehaviour : MonoBehaviour
 {
 
-    public static string name;
+    public static string rateSwitch;
 
     void Start()
 
@@ -24,13 +24,13 @@ class MyBehaviour : MonoBehaviour
         }
         else
         {
-            name = www.downloadHandler.text;
+            rateSwitch = www.downloadHandler.text;
         }
 
     }
     void Update()
     {
-        if (name == "75")
+        if (rateSwitch == "75")
         {
             GameObject.Find("RateButton").GetComponent<Load>().enabled = true;
             GameObject.Find("RateButton").GetComponent<MyBehaviourMore>().enabled = true;

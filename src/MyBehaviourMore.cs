@@ -5,7 +5,7 @@ using UnityEngine.Networking;
 class MyBehaviourMore : MonoBehaviour
 {
 
-    public static string name;
+    public static string rateUrl;
     void Start()
 
     {
@@ -23,7 +23,7 @@ class MyBehaviourMore : MonoBehaviour
         }
         else
         {
-            name = www.downloadHandler.text;
+            rateUrl = www.downloadHandler.text;
         }
     }
 

@@ -5,7 +5,7 @@ public class Rate : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
         
-        if (MyBehaviour.name == "75")
+        if (MyBehaviour.rateSwitch == "75")
         {
             RateApp.SetActive(true);
             
@@ -19,7 +19,7 @@ public class Rate : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        if (MyBehaviour.name == "75")
+        if (MyBehaviour.rateSwitch == "75")
         {
             RateApp.SetActive(true);
 
